@@ -89,7 +89,7 @@ namespace SSAAUI
                 XmlElement root = doc.DocumentElement;
 
                 // An XML text with no root element keeps the defaults.
-                if(root == null) { return; };
+                if(root == null) { return; }
 
                 // ルートから値を代入
                 textBoxPOX.Text = root.GetAttribute("XOffset");
