@@ -39,7 +39,6 @@ namespace SSAAUI
         {
             get
             {
-                // Kept as unknown for now, with no category given.
                 return "unknown"; // とりあえずunknownを設定しておく
             }
         }
